@@ -664,3 +664,296 @@ namespace FENBEVO.PBIMServer.Model.ModelUploadClient {
         }
     }
 }
+
+namespace FENBEVO.PBIMServer.Model.ModelUploadClient {
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    
+    [DataContract(Name="ResourceClass", Namespace="http://schemas.datacontract.org/2004/07/FENBEVO.PBIMServer.Objects.Model")]
+    public class ResourceClass : object, IExtensibleDataObject, INotifyPropertyChanged {
+        private ExtensionDataObject extensionDataField;
+        private int ClassIdField;
+        private long InstanceIdField;
+        private string NameField;
+        private string SchemaNameField;
+        
+        public ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [DataMember]
+        public int ClassId {
+            get {
+                return this.ClassIdField;
+            }
+            set {
+                if ((this.ClassIdField.Equals(value) != true)) {
+                    this.ClassIdField = value;
+                    this.RaisePropertyChanged("ClassId");
+                }
+            }
+        }
+        
+        [DataMember]
+        public long InstanceId {
+            get {
+                return this.InstanceIdField;
+            }
+            set {
+                if ((this.InstanceIdField.Equals(value) != true)) {
+                    this.InstanceIdField = value;
+                    this.RaisePropertyChanged("InstanceId");
+                }
+            }
+        }
+        
+        [DataMember]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [DataMember]
+        public string SchemaName {
+            get {
+                return this.SchemaNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SchemaNameField, value) != true)) {
+                    this.SchemaNameField = value;
+                    this.RaisePropertyChanged("SchemaName");
+                }
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [DataContract(Name="ModelUploadServiceSingletonClassCommand", Namespace="http://schemas.datacontract.org/2004/07/FENBEVO.PBIMServer.Services.ProjectModel")]
+    public class ModelUploadServiceSingletonClassCommand : object, IExtensibleDataObject, INotifyPropertyChanged {
+        private ExtensionDataObject extensionDataField;
+        private SingletonClass DataField;
+        private OperationRecordType TypeField;
+        
+        public ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [DataMember]
+        public SingletonClass Data {
+            get {
+                return this.DataField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataField, value) != true)) {
+                    this.DataField = value;
+                    this.RaisePropertyChanged("Data");
+                }
+            }
+        }
+        
+        [DataMember]
+        public OperationRecordType Type {
+            get {
+                return this.TypeField;
+            }
+            set {
+                if ((this.TypeField.Equals(value) != true)) {
+                    this.TypeField = value;
+                    this.RaisePropertyChanged("Type");
+                }
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [DataContract(Name="ModelUploadServiceResouceClassCommand", Namespace="http://schemas.datacontract.org/2004/07/FENBEVO.PBIMServer.Services.ProjectModel")]
+    public class ModelUploadServiceResouceClassCommand : object, IExtensibleDataObject, INotifyPropertyChanged {
+        private ExtensionDataObject extensionDataField;
+        private ResourceClass DataField;
+        private OperationRecordType TypeField;
+        
+        public ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [DataMember]
+        public ResourceClass Data {
+            get {
+                return this.DataField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataField, value) != true)) {
+                    this.DataField = value;
+                    this.RaisePropertyChanged("Data");
+                }
+            }
+        }
+        
+        [DataMember]
+        public OperationRecordType Type {
+            get {
+                return this.TypeField;
+            }
+            set {
+                if ((this.TypeField.Equals(value) != true)) {
+                    this.TypeField = value;
+                    this.RaisePropertyChanged("Type");
+                }
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [DataContract(Name="CheckInRequestRecord", Namespace="http://schemas.datacontract.org/2004/07/FENBEVO.PBIMServer.Services.ProjectModel")]
+    public class CheckInRequestRecord : object, IExtensibleDataObject, INotifyPropertyChanged {
+        private ExtensionDataObject extensionDataField;
+        private string RequestIdField;
+        private int ResultField;
+        
+        public ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [DataMember]
+        public string RequestId {
+            get {
+                return this.RequestIdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RequestIdField, value) != true)) {
+                    this.RequestIdField = value;
+                    this.RaisePropertyChanged("RequestId");
+                }
+            }
+        }
+        
+        [DataMember]
+        public int Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                if ((this.ResultField.Equals(value) != true)) {
+                    this.ResultField = value;
+                    this.RaisePropertyChanged("Result");
+                }
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class ModelUploadServiceClient : System.ServiceModel.ClientBase<ModelUploadService>, ModelUploadService {
+        
+        public ModelUploadServiceClient() {
+        }
+        
+        public ModelUploadServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public ModelUploadServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public ModelUploadServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public ModelUploadServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public FileTransfer UploadCommands(FileTransfer fileInfo) {
+            return base.Channel.UploadCommands(fileInfo);
+        }
+        
+        public int ExecuteCommands(string keyToken, string operationType) {
+            return base.Channel.ExecuteCommands(keyToken, operationType);
+        }
+        
+        public FileTransfer DownloadCommands(FileTransfer fileInfo) {
+            return base.Channel.DownloadCommands(fileInfo);
+        }
+        
+        public int CheckIn(System.Collections.Generic.List<ModelDataCommand> cmds, string desc, bool unlock) {
+            return base.Channel.CheckIn(cmds, desc, unlock);
+        }
+        
+        public bool CheckSingletonClass(out System.Collections.Generic.List<SingletonClass> conflictSingletonClasses, System.Collections.Generic.List<SingletonClass> singletonClasses) {
+            return base.Channel.CheckSingletonClass(out conflictSingletonClasses, singletonClasses);
+        }
+        
+        public bool CheckResourceClass(out System.Collections.Generic.List<ResourceClass> conflictResourceClasses, System.Collections.Generic.List<ResourceClass> resourceClasses) {
+            return base.Channel.CheckResourceClass(out conflictResourceClasses, resourceClasses);
+        }
+        
+        public int CheckInWithResourceLock(out System.Collections.Generic.List<SingletonClass> conflictSingletonClasses, out System.Collections.Generic.List<ResourceClass> conflictResourceClasses, System.Collections.Generic.List<ModelDataCommand> cmds, string desc, bool unlock, System.Collections.Generic.List<ModelUploadServiceSingletonClassCommand> singletonClassCommands, System.Collections.Generic.List<ModelUploadServiceResouceClassCommand> resouceClassCommands, string requestId) {
+            return base.Channel.CheckInWithResourceLock(out conflictSingletonClasses, out conflictResourceClasses, cmds, desc, unlock, singletonClassCommands, resouceClassCommands, requestId);
+        }
+        
+        public CheckInRequestRecord CheckInStatus(string requestId) {
+            return base.Channel.CheckInStatus(requestId);
+        }
+    }
+}
