@@ -85,7 +85,7 @@ public class UploadTests : IDisposable {
     int CheckInWithLock(ModelUploadServiceClient client, string request, long id, ModelUploadServiceSingletonClassCommand singleton, ModelUploadServiceResouceClassCommand resource) {
         List<SingletonClass> singletons;
         List<ResourceClass> resources;
-        return client.CheckInWithResourceLock(out singletons, out resources, new List<ModelDataCommand> { Command(CommandType.ADD, Data(id, 1)) }, "lock", false,
+        return client.CheckInWithResourceLock(out singletons, out resources, new List<ModelDataCommand> { Command(CommandType.ADD, Data(id, 1), Data(Next(), 1)) }, "lock", false,
             new List<ModelUploadServiceSingletonClassCommand> { singleton }, new List<ModelUploadServiceResouceClassCommand> { resource }, request);
     }
 
