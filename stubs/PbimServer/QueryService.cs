@@ -135,7 +135,6 @@ namespace PbimServer {
         }
 
         public bool GetLatestReleatedVersion(out int sourceVersionNo, out int targetVersionNo, int sourceDomain, int targetDomain) {
-            targetVersionNo = 0;
             return GetNewestVersionByDomain(out sourceVersionNo, sourceDomain) & GetDomainVersion(out targetVersionNo, targetDomain, sourceVersionNo);
         }
 
