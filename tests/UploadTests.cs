@@ -100,6 +100,8 @@ public class UploadTests : IDisposable {
         Assert.Equal(-1, CheckInWithLock(client, "second" + a, b, Singleton(b, classId), Resource(b, Next())));
         Assert.Equal(-1, client.CheckInStatus("second" + a).Result);
         Assert.Null(client.CheckInStatus("unknown"));
+        Assert.True(CheckInWithLock(client, null, Next(), Singleton(Next(), Next()), Resource(Next(), Next())) > version);
+        Assert.Null(client.CheckInStatus(null));
         List<FENBEVO.PBIMServer.Model.ModelQueryClient.Relationship> rels;
         Assert.Equal(new[] { a }, Query(url).Download(out rels, Ids(a, b)).Select(d => d.InstanceId));
     }

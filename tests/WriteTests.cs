@@ -71,6 +71,12 @@ public class WriteTests : IDisposable {
         Assert.Single(conflicts);
         var ecClasses = new List<EcClass> { new EcClass { ECSchemaName = "S" + domain, DomainClassID = domain } };
         Assert.Equal(2, write.CheckOutByClass(out changed, out changedRels, out locked, out conflicts, ecClasses, copies, copyRels));
+        write.GetUpdatedData(out copies, out copyRels, Ids(a, b));
+        upload.CheckIn(Command(U.CommandType.DEL, Data(b, domain)));
+        write.CheckOutByDomain(out changed, out changedRels, out locked, out message, domain, copies, copyRels);
+        Assert.Equal(b + " Delete", string.Join(" ", changed.Select(d => d.InstanceId + " " + d.OperationType)));
+        write.CheckOutByClass(out changed, out changedRels, out locked, out conflicts, ecClasses, copies, copyRels);
+        Assert.Equal(b + " Delete", string.Join(" ", changed.Select(d => d.InstanceId + " " + d.OperationType)));
     }
 
     [Fact]
@@ -159,6 +165,9 @@ public class WriteTests : IDisposable {
         Assert.True(write.GetHistoryData(out changed, out changedRels, v + 1));
         Assert.False(write.GetHistoryData(out changed, out changedRels, v + 2));
         Assert.Equal(v + 1, Query(url).GetCurrentVersionNo());
+        var rel = new HistoryRelationship { InstanceId = Next(), SourceID = a, TargetID = a, VersionNo = v + 2 };
+        Assert.True(write.SetHistoryData(new List<HistoryData>(), new List<HistoryRelationship> { rel }));
+        Assert.Equal(v + 2, Query(url).GetCurrentVersionNo());
     }
 
     [Fact]

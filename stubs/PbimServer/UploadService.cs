@@ -69,13 +69,13 @@ namespace PbimServer {
                     if (c.Type == OperationRecordType.Add) Resources.Add(c.Data);
                 }
             }
-            Requests[requestId] = new CheckInRequestRecord { RequestId = requestId, Result = result };
+            if (requestId != null) Requests[requestId] = new CheckInRequestRecord { RequestId = requestId, Result = result };
             return result;
         }
 
         public CheckInRequestRecord CheckInStatus(string requestId) {
             CheckInRequestRecord record;
-            return Requests.TryGetValue(requestId, out record) ? record : null;
+            return requestId != null && Requests.TryGetValue(requestId, out record) ? record : null;
         }
     }
 }

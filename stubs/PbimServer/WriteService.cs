@@ -29,7 +29,9 @@ namespace PbimServer {
             return locked;
         }
 
-        IEnumerable<long> IdsOfDomain(int domain) => Datas.Values.Where(d => d.Domain == domain).Select(d => d.InstanceId).ToList();
+        // The data of the domain: the current ones and the caller's copies, so that a copy of a deleted one comes back as a Delete.
+        IEnumerable<long> IdsOfDomain(int domain, List<ModelData> currentDatas) =>
+            Datas.Values.Concat(Copy<List<Q.ModelData>>(currentDatas) ?? new List<Q.ModelData>()).Where(d => d.Domain == domain).Select(d => d.InstanceId).ToList();
 
         bool Unlock(Func<Q.ModelData, bool> which, int userid) {
             foreach (var d in Datas.Values.Where(d => d.LockUserID == userid && which(d))) d.LockUserID = null;
@@ -81,12 +83,12 @@ namespace PbimServer {
         }
 
         public int CheckOutByClass(out List<HistoryData> modelDatas, out List<HistoryRelationship> relationships, out List<ModelData> lockModelDatas, out List<ConflictData> conflictDatas, List<EcClass> ecClasses, List<ModelData> currentDatas, List<Relationship> currentRelationships) {
-            var ids = Datas.Values.Where(d => ecClasses.Any(c => c.ECSchemaName == d.ECSchemaName && c.DomainClassID == d.DomainClassID)).Select(d => d.InstanceId).ToList();
+            var ids = Datas.Values.Concat(Copy<List<Q.ModelData>>(currentDatas) ?? new List<Q.ModelData>()).Where(d => ecClasses.Any(c => c.ECSchemaName == d.ECSchemaName && c.DomainClassID == d.DomainClassID)).Select(d => d.InstanceId).ToList();
             return CheckOut(ids, currentDatas, currentRelationships, out modelDatas, out relationships, out lockModelDatas, out conflictDatas);
         }
 
         public int CheckOutByDomainWithConflictList(out List<HistoryData> modelDatas, out List<HistoryRelationship> relationships, out List<ModelData> lockModelDatas, out List<ConflictData> conflictDatas, int domain, List<ModelData> currentDatas, List<Relationship> currentRelationships) =>
-            CheckOut(IdsOfDomain(domain), currentDatas, currentRelationships, out modelDatas, out relationships, out lockModelDatas, out conflictDatas);
+            CheckOut(IdsOfDomain(domain, currentDatas), currentDatas, currentRelationships, out modelDatas, out relationships, out lockModelDatas, out conflictDatas);
 
         public bool UnlockByDomain(out string errorMessage, int domain) {
             errorMessage = "";
@@ -94,7 +96,7 @@ namespace PbimServer {
         }
 
         public int CheckOutByDomain(out List<HistoryData> modelDatas, out List<HistoryRelationship> relationships, out List<ModelData> lockModelDatas, out string errorMessage, int domain, List<ModelData> currentDatas, List<Relationship> currentRelationships) =>
-            CheckOutAndUpdate(out modelDatas, out relationships, out lockModelDatas, out errorMessage, IdsOfDomain(domain).ToList(), currentDatas, currentRelationships);
+            CheckOutAndUpdate(out modelDatas, out relationships, out lockModelDatas, out errorMessage, IdsOfDomain(domain, currentDatas).ToList(), currentDatas, currentRelationships);
 
         public bool Unlock(List<long> ids) => Unlock(d => ids.Contains(d.InstanceId), user);
 
@@ -162,10 +164,11 @@ namespace PbimServer {
 
         public bool SetHistoryData(List<HistoryData> datas, List<HistoryRelationship> relationships) {
             var records = Copy<List<Q.HistoryData>>(datas);
+            var rels = Copy<List<Q.HistoryRelationship>>(relationships);
             HistoryDatas.AddRange(records);
-            HistoryRels.AddRange(Copy<List<Q.HistoryRelationship>>(relationships));
-            foreach (var version in records.GroupBy(d => d.VersionNo).Where(g => Versions.All(v => v.VersionNo != g.Key)))
-                Versions.Add(new Q.VersionInformation { VersionNo = version.Key, Author = user.ToString(), Domain = version.First().Domain, Time = DateTime.Now });
+            HistoryRels.AddRange(rels);
+            foreach (var version in records.Cast<Q.BasicModelDataInfomation>().Concat(rels).GroupBy(d => d.VersionNo).Where(g => Versions.All(v => v.VersionNo != g.Key)))
+                Versions.Add(new Q.VersionInformation { VersionNo = version.Key, Author = user.ToString(), Domain = version.OfType<Q.ModelData>().Select(d => d.Domain).FirstOrDefault(), Time = DateTime.Now });
             return true;
         }
 
