@@ -29,9 +29,9 @@ namespace PbimServer {
             return locked;
         }
 
-        // The data of the domain: the current ones and the caller's copies, so that a copy of a deleted one comes back as a Delete.
-        IEnumerable<long> IdsOfDomain(int domain, List<ModelData> currentDatas) =>
-            Datas.Values.Concat(Copy<List<Q.ModelData>>(currentDatas) ?? new List<Q.ModelData>()).Where(d => d.Domain == domain).Select(d => d.InstanceId).ToList();
+        // The current data and the caller's copies that match, so that a copy of a deleted one comes back as a Delete.
+        List<long> IdsWhere(Func<Q.ModelData, bool> which, List<ModelData> currentDatas) =>
+            Datas.Values.Concat(Copy<List<Q.ModelData>>(currentDatas) ?? new List<Q.ModelData>()).Where(which).Select(d => d.InstanceId).ToList();
 
         bool Unlock(Func<Q.ModelData, bool> which, int userid) {
             foreach (var d in Datas.Values.Where(d => d.LockUserID == userid && which(d))) d.LockUserID = null;
@@ -83,12 +83,12 @@ namespace PbimServer {
         }
 
         public int CheckOutByClass(out List<HistoryData> modelDatas, out List<HistoryRelationship> relationships, out List<ModelData> lockModelDatas, out List<ConflictData> conflictDatas, List<EcClass> ecClasses, List<ModelData> currentDatas, List<Relationship> currentRelationships) {
-            var ids = Datas.Values.Concat(Copy<List<Q.ModelData>>(currentDatas) ?? new List<Q.ModelData>()).Where(d => ecClasses.Any(c => c.ECSchemaName == d.ECSchemaName && c.DomainClassID == d.DomainClassID)).Select(d => d.InstanceId).ToList();
+            var ids = IdsWhere(d => ecClasses.Any(c => c.ECSchemaName == d.ECSchemaName && c.DomainClassID == d.DomainClassID), currentDatas);
             return CheckOut(ids, currentDatas, currentRelationships, out modelDatas, out relationships, out lockModelDatas, out conflictDatas);
         }
 
         public int CheckOutByDomainWithConflictList(out List<HistoryData> modelDatas, out List<HistoryRelationship> relationships, out List<ModelData> lockModelDatas, out List<ConflictData> conflictDatas, int domain, List<ModelData> currentDatas, List<Relationship> currentRelationships) =>
-            CheckOut(IdsOfDomain(domain, currentDatas), currentDatas, currentRelationships, out modelDatas, out relationships, out lockModelDatas, out conflictDatas);
+            CheckOut(IdsWhere(d => d.Domain == domain, currentDatas), currentDatas, currentRelationships, out modelDatas, out relationships, out lockModelDatas, out conflictDatas);
 
         public bool UnlockByDomain(out string errorMessage, int domain) {
             errorMessage = "";
@@ -96,7 +96,7 @@ namespace PbimServer {
         }
 
         public int CheckOutByDomain(out List<HistoryData> modelDatas, out List<HistoryRelationship> relationships, out List<ModelData> lockModelDatas, out string errorMessage, int domain, List<ModelData> currentDatas, List<Relationship> currentRelationships) =>
-            CheckOutAndUpdate(out modelDatas, out relationships, out lockModelDatas, out errorMessage, IdsOfDomain(domain, currentDatas).ToList(), currentDatas, currentRelationships);
+            CheckOutAndUpdate(out modelDatas, out relationships, out lockModelDatas, out errorMessage, IdsWhere(d => d.Domain == domain, currentDatas), currentDatas, currentRelationships);
 
         public bool Unlock(List<long> ids) => Unlock(d => ids.Contains(d.InstanceId), user);
 
