@@ -20,7 +20,6 @@ namespace FENBEVO.PBIMServer.Model.ModelUploadClient {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int MaxSizeField;
         private long OffsetField;
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -110,31 +109,10 @@ namespace FENBEVO.PBIMServer.Model.ModelUploadClient {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -158,7 +136,6 @@ namespace FENBEVO.PBIMServer.Model.ModelUploadClient {
         private System.Collections.Generic.List<Relationship> RelationshipsField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private CommandType TypeField;
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -209,31 +186,10 @@ namespace FENBEVO.PBIMServer.Model.ModelUploadClient {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -262,7 +218,6 @@ namespace FENBEVO.PBIMServer.Model.ModelUploadClient {
         private long InstanceIdField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int VersionNoField;
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -339,31 +294,10 @@ namespace FENBEVO.PBIMServer.Model.ModelUploadClient {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -582,7 +516,6 @@ namespace FENBEVO.PBIMServer.Model.ModelUploadClient {
         private long InstanceIdField;
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string SchemaNameField;
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -633,31 +566,10 @@ namespace FENBEVO.PBIMServer.Model.ModelUploadClient {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
